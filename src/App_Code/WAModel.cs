@@ -1,0 +1,7 @@
+namespace QuasaLia.WAModel.Users
+{
+    public class User
+    {
+        public int UserID;
+    }
+}
